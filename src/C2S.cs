@@ -186,8 +186,8 @@ namespace proto
     public SNS_SHOW_JOIN_TEAM_REQ() {}
 
     /// <summary>
-    /// Same presence-tracking layout as the create request. Field numbers match it, so the two
-    /// requests share the same numbering.
+    /// Same presence-tracking layout as the create request. Numbers 11 to 13 match it, but 1 and 2
+    /// carry team_id and map_id, as in the replies, where the create request has map_id and private.
     /// </summary>
     private uint? _team_id;
     private uint? _map_id;
